@@ -5,7 +5,7 @@ using Xunit;
 
 public class ResourceTests {
 
-	// J1: every Styleable index constant picks its attribute's id out of its group's array.
+	// Every Styleable index constant picks its attribute's id out of its group's array.
 	[Fact]
 	public void StyleableIndexesPickTheirAttributeIds ()
 	{

@@ -5,7 +5,7 @@ using Xunit;
 
 public class TypeRegistrationsTests {
 
-	// J2: the runtime calls the internal RegisterPackages by reflection, then maps Java classes.
+	// The runtime calls the internal RegisterPackages by reflection, then maps Java classes.
 	[Fact]
 	public void RegisteredJavaClassesResolveToManagedTypes ()
 	{
